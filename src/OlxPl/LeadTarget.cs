@@ -1,0 +1,5 @@
+namespace Obsalin.OlxPl;
+
+public class LeadTarget
+{
+}
