@@ -9,6 +9,7 @@ public class CT : Sunny.UI.BaseConfig<CT>
 	public string Password { get; set; } = "Password";
 	public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
 	public string Interval { get; set; } = "Interval";
+	public string IntervalList { get; set; } = "Get list";
 	public string GetDetail { get; set; } = "Get detail";
 	public string NextPage { get; set; } = "Next page";
 	public string Seconds { get; set; } = "seconds";

@@ -86,6 +86,26 @@ namespace Obsalin
 			if (SdhInit) SetFilterPhoneInitial();
 		}
 
+		void FrmOlxPlSetting_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			if (DialogResult != System.Windows.Forms.DialogResult.OK) return;
+			var cfg = Session.Cfg;
+			cfg.Username = Username.Text;
+			cfg.Password = string.IsNullOrEmpty(Password.Text) ? "" : Password.Text.EncryptRSA(Module1.SERT("", 193114300));
+			cfg.IntervalListMin = ToInt(IntervalListMin, cfg.IntervalListMin);
+			cfg.IntervalListMax = ToInt(IntervalListMax, cfg.IntervalListMax);
+			cfg.IntervalNextPageMin = ToInt(IntervalNextPageMin, cfg.IntervalNextPageMin);
+			cfg.IntervalNextPageMax = ToInt(IntervalNextPageMax, cfg.IntervalNextPageMax);
+			cfg.IntervalDetailMin = ToInt(IntervalDetailMin, cfg.IntervalDetailMin);
+			cfg.IntervalDetailMax = ToInt(IntervalDetailMax, cfg.IntervalDetailMax);
+			cfg.FilterUrls = FilterUrls.Text;
+		}
+
+		static int ToInt(Sunny.UI.UITextBox box, int value)
+		{
+			return int.TryParse(box.Text, out var n) ? n : value;
+		}
+
 		public void SetCfg(AppSettings cfg)
 		{
 			Username.Text = cfg.Username;
@@ -122,7 +142,7 @@ namespace Obsalin
 			LblOptions.Text = cfg.Options;
 			IsSaveOnlyHasPhone.Text = cfg.IsSaveOnlyHasPhone;
 			LblInterval.Text = cfg.Interval;
-			LblIntervalList.Text = cfg.GetDetail;
+			LblIntervalList.Text = cfg.IntervalList;
 			LblIntervalNextPage.Text = cfg.NextPage;
 			LblIntervalDetail.Text = cfg.GetDetail;
 			LblSecond1.Text = cfg.Seconds;

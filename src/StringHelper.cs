@@ -20,9 +20,20 @@ public static class StringHelper
 		return text.Split(new[] { separator }, options);
 	}
 
+	public static string EncryptRSA(this string text, string key)
+	{
+		using var rsa = Rsa(key);
+		return Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes(text), false));
+	}
+
 	public static string DecryptRSA(this string text, string key)
 	{
-		using var rsa = new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key, Flags = string.IsNullOrEmpty(key) ? CspProviderFlags.UseDefaultKeyContainer : CspProviderFlags.NoFlags });
+		using var rsa = Rsa(key);
 		return Encoding.UTF8.GetString(rsa.Decrypt(Convert.FromBase64String(text), false));
+	}
+
+	static RSACryptoServiceProvider Rsa(string key)
+	{
+		return new RSACryptoServiceProvider(new CspParameters { KeyContainerName = key, Flags = string.IsNullOrEmpty(key) ? CspProviderFlags.UseDefaultKeyContainer : CspProviderFlags.NoFlags });
 	}
 }

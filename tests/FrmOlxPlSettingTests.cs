@@ -1,6 +1,5 @@
 using System;
-using System.Security.Cryptography;
-using System.Text;
+using Newtonsoft.Json;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,19 +18,41 @@ public class FrmOlxPlSettingTests
 
 	static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
+	static string Key => Module1.SERT("", 193114300);
+
+	DialogResult EditAndClose(string button, Action<FrmOlxPlSetting> edit)
+	{
+		using var form = new FrmOlxPlSetting(session);
+		form.Shown += (sender, e) =>
+		{
+			edit(form);
+			Find<Button>(form, button).PerformClick();
+		};
+		return form.ShowDialog();
+	}
+
+	static void TypeEdits(FrmOlxPlSetting form)
+	{
+		Find<TextBox>(form, "Username").Text = "jan";
+		Find<TextBox>(form, "Password").Text = "sekret";
+		Find<TextBox>(form, "IntervalListMin").Text = "3";
+		Find<TextBox>(form, "IntervalDetailMax").Text = "x";
+		Find<TextBox>(form, "FilterUrls").Text = "olx.pl/x";
+	}
+
 	static string PhoneInitialSuffix => Module1.SERT("隼隲", 477599378) + CT.Current.PhoneInitial;
 
 	[Fact]
 	public void StartShowsCaptionsAndSettingsWithThePasswordDecrypted()
 	{
-		using var rsa = new RSACryptoServiceProvider(new CspParameters { Flags = CspProviderFlags.UseDefaultKeyContainer });
-		session.Cfg.Password = Convert.ToBase64String(rsa.Encrypt(Encoding.UTF8.GetBytes("sekret"), false));
+		session.Cfg.Password = "sekret".EncryptRSA(Key);
 		session.Cfg.Username = "jan";
 		session.Cfg.IntervalDetailMax = 9;
 		using var form = Open();
 		Assert.Contains(form, App.TranslateForms);
 		Assert.Equal(CT.Current.Options, form.Text);
 		Assert.Equal(CT.Current.Filters, Find<TabPage>(form, "TabFilters").Text);
+		Assert.Equal(CT.Current.IntervalList, Find<Label>(form, "LblIntervalList").Text);
 		Assert.Equal("jan", Find<TextBox>(form, "Username").Text);
 		Assert.Equal("sekret", Find<TextBox>(form, "Password").Text);
 		Assert.Equal("9", Find<TextBox>(form, "IntervalDetailMax").Text);
@@ -85,5 +106,37 @@ public class FrmOlxPlSettingTests
 		Assert.Equal("", Find<TextBox>(form, "Username").Text);
 		Assert.Equal("1", Find<TextBox>(form, "IntervalListMin").Text);
 		Assert.Equal(new AppSettings().FilterUrls, Find<TextBox>(form, "FilterUrls").Text);
+	}
+
+	[Fact]
+	public void OkWritesTheEditsBackWithThePasswordEncrypted()
+	{
+		Assert.Equal(DialogResult.OK, EditAndClose("btnOK", TypeEdits));
+		Assert.Equal("jan", session.Cfg.Username);
+		Assert.NotEqual("sekret", session.Cfg.Password);
+		Assert.Equal("sekret", session.Cfg.Password.DecryptRSA(Key));
+		Assert.Equal(3, session.Cfg.IntervalListMin);
+		Assert.Equal(5, session.Cfg.IntervalDetailMax);
+		Assert.Equal("olx.pl/x", session.Cfg.FilterUrls);
+	}
+
+	[Fact]
+	public void CancelWritesNothingBack()
+	{
+		var before = JsonConvert.SerializeObject(session.Cfg);
+		Assert.Equal(DialogResult.Cancel, EditAndClose("btnCancel", TypeEdits));
+		Assert.Equal(before, JsonConvert.SerializeObject(session.Cfg));
+	}
+
+	[Fact]
+	public void ResetThenOkStoresTheDefaults()
+	{
+		session.Cfg.Password = "sekret".EncryptRSA(Key);
+		session.Cfg.Username = "jan";
+		session.Cfg.IntervalNextPageMax = 9;
+		session.Cfg.FilterUrls = "olx.pl/x";
+		session.Cfg.IsSaveOnlyHasPhone = true;
+		EditAndClose("btnOK", form => Find<Button>(form, "BtnReset").PerformClick());
+		Assert.Equal(JsonConvert.SerializeObject(new AppSettings()), JsonConvert.SerializeObject(session.Cfg));
 	}
 }
