@@ -1,6 +1,6 @@
 using System;
-using Newtonsoft.Json;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Obsalin.Tests;
