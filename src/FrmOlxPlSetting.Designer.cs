@@ -59,7 +59,7 @@ namespace Obsalin
 
 			BtnReset = Add(this, new UISymbolButton { Anchor = AnchorStyles.Bottom | AnchorStyles.Left }, "BtnReset", 8, 404, 150, 28);
 
-			Load += FrmInstagramSetting_Load;
+			Load += FrmOlxPlSetting_Load;
 			FormClosed += FrmOlxPlSetting_FormClosed;
 			PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
 			BtnReset.Click += BtnReset_Click;

@@ -63,7 +63,7 @@ namespace Obsalin
 			if (SdhInit) SetFilterPhoneInitial();
 		}
 
-		void FrmInstagramSetting_Load(object sender, EventArgs e)
+		void FrmOlxPlSetting_Load(object sender, EventArgs e)
 		{
 			SetCfg(Session.Cfg);
 			SdhInit = true;
