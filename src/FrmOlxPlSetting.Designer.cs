@@ -40,17 +40,17 @@ namespace Obsalin
 			LblInterval = Add(TabOptions, new UILabel(), "LblInterval", 10, 244, 200);
 			LblIntervalList = Add(TabOptions, new UILabel(), "LblIntervalList", 20, 272, 100);
 			IntervalListMin = Add(TabOptions, new UITextBox(), "IntervalListMin", 130, 272, 50);
-			uiLabel11 = Add(TabOptions, new UILabel { Text = "-" }, "uiLabel11", 185, 272, 15);
+			LblDash1 = Add(TabOptions, new UILabel { Text = "-" }, "LblDash1", 185, 272, 15);
 			IntervalListMax = Add(TabOptions, new UITextBox(), "IntervalListMax", 205, 272, 50);
 			LblSecond1 = Add(TabOptions, new UILabel(), "LblSecond1", 260, 272, 100);
 			LblIntervalNextPage = Add(TabOptions, new UILabel(), "LblIntervalNextPage", 20, 300, 100);
 			IntervalNextPageMin = Add(TabOptions, new UITextBox(), "IntervalNextPageMin", 130, 300, 50);
-			uiLabel7 = Add(TabOptions, new UILabel { Text = "-" }, "uiLabel7", 185, 300, 15);
+			LblDash2 = Add(TabOptions, new UILabel { Text = "-" }, "LblDash2", 185, 300, 15);
 			IntervalNextPageMax = Add(TabOptions, new UITextBox(), "IntervalNextPageMax", 205, 300, 50);
 			LblSecond2 = Add(TabOptions, new UILabel(), "LblSecond2", 260, 300, 100);
 			LblIntervalDetail = Add(TabOptions, new UILabel(), "LblIntervalDetail", 20, 328, 100);
 			IntervalDetailMin = Add(TabOptions, new UITextBox(), "IntervalDetailMin", 130, 328, 50);
-			uiLabel1 = Add(TabOptions, new UILabel { Text = "-" }, "uiLabel1", 185, 328, 15);
+			LblDash3 = Add(TabOptions, new UILabel { Text = "-" }, "LblDash3", 185, 328, 15);
 			IntervalDetailMax = Add(TabOptions, new UITextBox(), "IntervalDetailMax", 205, 328, 50);
 			LblSecond3 = Add(TabOptions, new UILabel(), "LblSecond3", 260, 328, 100);
 

@@ -17,14 +17,14 @@ namespace Obsalin
 		private Sunny.UI.UILabel LblSecond1;
 		private Sunny.UI.UITextBox IntervalListMin;
 		private Sunny.UI.UILabel LblIntervalList;
-		private Sunny.UI.UILabel uiLabel11;
+		private Sunny.UI.UILabel LblDash1;
 		private Sunny.UI.UITextBox IntervalListMax;
-		private Sunny.UI.UILabel uiLabel7;
+		private Sunny.UI.UILabel LblDash2;
 		private Sunny.UI.UITextBox IntervalNextPageMax;
 		private Sunny.UI.UILabel LblSecond2;
 		private Sunny.UI.UITextBox IntervalNextPageMin;
 		private Sunny.UI.UILabel LblIntervalNextPage;
-		private Sunny.UI.UILabel uiLabel1;
+		private Sunny.UI.UILabel LblDash3;
 		private Sunny.UI.UITextBox IntervalDetailMax;
 		private Sunny.UI.UILabel LblSecond3;
 		private Sunny.UI.UITextBox IntervalDetailMin;
