@@ -1,3 +1,6 @@
+using Newtonsoft.Json;
+using Obsalin;
+using Obsalin.OlxPl;
 using System;
 
 namespace Obsalin
