@@ -75,8 +75,7 @@ namespace Obsalin
 
 		void BtnReset_Click(object sender, EventArgs e)
 		{
-			var cfg = new AppSettings();
-			SetCfg(cfg);
+			SetCfg(new AppSettings());
 		}
 
 		void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
